@@ -1457,5 +1457,16 @@ namespace Quantum_Erp_Sunucu_Servisi.LisansService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private TETMT TETMTField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     }
 }
